@@ -15,25 +15,28 @@ namespace NOAHVERSIONLib
 		// This function can read version info for GAC-deployed components
 		public static FileVersionInfo ReadGacFileVersion(string longName)
 		{
-			return null;
+			return FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.ReflectionOnlyLoad(longName).Location);
 		}
 
 		// This function can read version info for COM-deployed components
 		public static FileVersionInfo ReadComFileVersion(string programId)
 		{
-			return null;
+			RegistryKey key = Registry.ClassesRoot.OpenSubKey(programId + "\\CLSID");
+			if (key == null)
+				return null;
+			return ReadComFileVersion(Type.GetTypeFromCLSID(new Guid((string)key.GetValue(null))));
 		}
 
 		// This function can read version info for COM-deployed components
 		public static FileVersionInfo ReadComFileVersion(System.Type t)
 		{
-			return null;
+			return FileVersionInfo.GetVersionInfo(RemoveQuotesFromString((string)Registry.ClassesRoot.OpenSubKey("CLSID\\{" + t.GUID + "}\\LocalServer32").GetValue(null)));
 		}
 
 		// Removes the quote chars from a string, if any
 		private static string RemoveQuotesFromString(string path)
 		{
-			return null;
+			return path.Replace("\"", "");
 		}
 	}
 }
