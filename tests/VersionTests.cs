@@ -1,4 +1,4 @@
-// Each IVersion method against the stand-in Noah's versions
+// Each IVersion method against the stand-in Noah, then eTONA removed
 var expected = new Dictionary<string, string> {
 	{ "GetNoahClientVersionLS", "69193" }, { "GetNoahClientVersionMS", "196615" },
 	{ "GetNoahServerVersionLS", "134772" }, { "GetNoahServerVersionMS", "196615" },
@@ -14,5 +14,10 @@ foreach (var method in typeof(NOAHVERSIONLib.IVersion).GetMethods())
 	else
 		Console.WriteLine(method.Name + " read " + string.Join(".", args));
 }
-Console.WriteLine(passed + " passed, " + (9 - passed) + " failed");
-Environment.Exit(9 - passed);
+Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree("eTONA.Application");
+int build = 1;
+new NOAHVERSIONLib.Version().GeteTONABuildNo(ref build);
+if (build == 0)
+	passed++;
+Console.WriteLine(passed + " passed, " + (10 - passed) + " failed");
+Environment.Exit(10 - passed);

@@ -11,7 +11,6 @@ namespace NOAHVERSIONLib
 	[ComVisible(true), ProgId("NoahVersion.Version"), Description("Version Class"), Guid("ACE9741B-5B6D-42f2-9EBA-CB7699F5661B"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class Version : IVersion
 	{
-		// GAC identity of NOAH System and NOAH Engine
 		private const string NoahAssemblyTail = ", Version=4.0.0.0, Culture=neutral, PublicKeyToken=f0cd7d378d3e7313";
 
 		// Numerical version accessors
@@ -42,13 +41,13 @@ namespace NOAHVERSIONLib
 		[DispId(5)]
 		public void GeteTONABuildNo(ref int val)
 		{
-			val = VersionReader.ReadComFileVersion("eTONA.Application").FilePrivatePart;
+			val = VersionReader.ReadComFileVersion("eTONA.Application")?.FilePrivatePart ?? 0;
 		}
 
 		[DispId(6)]
 		public void GeteTONAPatch([MarshalAs(UnmanagedType.BStr)] ref string val)
 		{
-			val = VersionReader.ReadComFileVersion("eTONA.Application").SpecialBuild;
+			val = VersionReader.ReadComFileVersion("eTONA.Application")?.SpecialBuild;
 		}
 
 		//True or False depending on if eTona in installed onthat machine
