@@ -28,9 +28,9 @@ namespace NOAHVERSIONLib
 		}
 
 		// This function can read version info for COM-deployed components
-		public static FileVersionInfo ReadComFileVersion(System.Type t)
+		public static FileVersionInfo ReadComFileVersion(Type type)
 		{
-			return FileVersionInfo.GetVersionInfo(RemoveQuotesFromString((string)Registry.ClassesRoot.OpenSubKey("CLSID\\{" + t.GUID + "}\\LocalServer32").GetValue(null)));
+			return FileVersionInfo.GetVersionInfo(RemoveQuotesFromString((string)Registry.ClassesRoot.OpenSubKey("CLSID\\{" + type.GUID + "}\\LocalServer32").GetValue(null)));
 		}
 
 		// Removes the quote chars from a string, if any
